@@ -3,7 +3,6 @@
 namespace Microsoft.Office.Interop.Outlook
 {
     using System.Runtime.InteropServices;
-    using Microsoft.Office.Core;
     
     
     internal sealed partial class OlkListBoxEvents_EventProvider : Microsoft.Office.Interop.Outlook.OlkListBoxEvents_Event, System.IDisposable

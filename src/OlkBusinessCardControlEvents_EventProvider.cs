@@ -353,6 +353,19 @@ namespace Microsoft.Office.Interop.Outlook {
             this.m_ConnectionPointContainer = ((UCOMIConnectionPointContainer)(pCPC));
         }
         
+        private void Finalize() {
+            lock (this) {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (Microsoft.Office.Interop.Outlook.OlkBusinessCardControlEvents_SinkHelper oTempSink in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(oTempSink.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+        }
+        
         /// <summary>
         /// The finalizer runs now, so GC.SuppressFinalize keeps it from running a second time.
         /// </summary>

@@ -581,6 +581,23 @@ namespace Microsoft.Office.Interop.Outlook
 			m_ConnectionPointContainer = (UCOMIConnectionPointContainer) param0;
 		}
 
+		void Finalize()
+		{
+			lock(this)
+			{
+				if ( m_ConnectionPoint != null )
+				{
+					foreach ( OlkCommandButtonEvents_SinkHelper EventSink in m_aEventSinkHelpers )
+					{
+						m_ConnectionPoint.Unadvise( EventSink.m_dwCookie );
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject( m_ConnectionPoint );
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+		}
+
 		public void Dispose()
 		{
 			Finalize( );

@@ -30,6 +30,21 @@ namespace Microsoft.Office.Interop.Outlook
             m_ConnectionPointContainer = (UCOMIConnectionPointContainer)param0;
         }
 
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (OlkFrameHeaderEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
         public void Dispose()
         {
             Finalize();

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Collections;
 using System.Reflection;
-using Microsoft.Office.Core;
 
 namespace Microsoft.Office.Interop.Outlook
 {
