@@ -64,6 +64,17 @@ namespace Microsoft.Office.Interop.Outlook
         void AutoDiscoverComplete();
     }
 
+    [ComImport, Guid("000630F4-0000-0000-C000-000000000046"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface NavigationGroupsEvents_12
+    {
+        [DispId(64458)]
+        void SelectedChange(NavigationFolder NavigationFolder);
+        [DispId(64459)]
+        void NavigationFolderAdd(NavigationFolder NavigationFolder);
+        [DispId(64460)]
+        void NavigationFolderRemove();
+    }
+
     [ComImport, Guid("0006307B-0000-0000-C000-000000000046"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface OutlookBarGroupsEvents
     {

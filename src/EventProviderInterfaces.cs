@@ -63,6 +63,7 @@ namespace Microsoft.Office.Interop.Outlook
         event NameSpaceEvents_OptionsPagesAddEventHandler OptionsPagesAdd;
     }
 
+    [ComEventInterface(typeof(NavigationGroupsEvents_12), typeof(NavigationGroupsEvents_12_EventProvider))]
     [ComVisible(false)]
     public interface NavigationGroupsEvents_12_Event
     {

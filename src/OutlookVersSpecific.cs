@@ -33,16 +33,17 @@ namespace Microsoft.Office.Interop.Outlook
     public delegate void ItemEvents_10_CustomActionEventHandler(object Action, object Response, ref bool Cancel);
     public delegate void ItemEvents_10_OpenEventHandler(ref bool Cancel);
     /// <summary>
-    /// The folder that was removed is handed over as the host's own object.
+    /// The selected or added folder is handed over as the host's own object; a removal passes none.
     /// </summary>
-    public delegate void NavigationGroupsEvents_12_NavigationFolderRemoveEventHandler(Microsoft.Office.Interop.Outlook.NavigationFolder NavigationFolder);
+    public delegate void NavigationGroupsEvents_12_NavigationFolderRemoveEventHandler();
     public delegate void NavigationGroupsEvents_12_NavigationFolderAddEventHandler(Microsoft.Office.Interop.Outlook.NavigationFolder NavigationFolder);
-    public delegate void NavigationGroupsEvents_12_SelectedChangeEventHandler();
+    public delegate void NavigationGroupsEvents_12_SelectedChangeEventHandler(Microsoft.Office.Interop.Outlook.NavigationFolder NavigationFolder);
 
     /// <summary>
     /// Each instance holds one handler in one of its three fields; the other two stay null.
     /// </summary>
-    public class NavigationGroupsEvents_12_SinkHelper
+    [ClassInterface(ClassInterfaceType.None)]
+    public class NavigationGroupsEvents_12_SinkHelper : NavigationGroupsEvents_12
     {
         /// <summary>
         /// This is the cookie returned by Advise. Unadvise needs it to detach this sink.
@@ -52,6 +53,24 @@ namespace Microsoft.Office.Interop.Outlook
         public NavigationGroupsEvents_12_NavigationFolderRemoveEventHandler m_NavigationFolderRemoveDelegate;
         public NavigationGroupsEvents_12_NavigationFolderAddEventHandler m_NavigationFolderAddDelegate;
         public NavigationGroupsEvents_12_SelectedChangeEventHandler m_SelectedChangeDelegate;
+
+        public void SelectedChange(Microsoft.Office.Interop.Outlook.NavigationFolder NavigationFolder)
+        {
+            if (m_SelectedChangeDelegate != null)
+                m_SelectedChangeDelegate(NavigationFolder);
+        }
+
+        public void NavigationFolderAdd(Microsoft.Office.Interop.Outlook.NavigationFolder NavigationFolder)
+        {
+            if (m_NavigationFolderAddDelegate != null)
+                m_NavigationFolderAddDelegate(NavigationFolder);
+        }
+
+        public void NavigationFolderRemove()
+        {
+            if (m_NavigationFolderRemoveDelegate != null)
+                m_NavigationFolderRemoveDelegate();
+        }
     }
 
     /// <summary>

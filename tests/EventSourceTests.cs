@@ -9,6 +9,7 @@ namespace Microsoft.Office.Interop.Outlook.Tests
     public sealed class Group : OutlookBarGroup { }
     public sealed class Pages : PropertyPages { }
     public sealed class File : Attachment { }
+    public sealed class NavigationFolderObject : NavigationFolder { }
 
     /// <summary>
     /// One test a source: a handler added through X_Event, on the provider its ComEventInterface
@@ -97,6 +98,36 @@ namespace Microsoft.Office.Interop.Outlook.Tests
             Assert.Same(group, seen);
             Assert.Equal(true, args[1]);
             ((IDisposable)groups).Dispose();
+        }
+
+        [Fact]
+        public void NavigationGroupsEvents_12SelectedChangeAddAndRemove()
+        {
+            Host host = new Host(typeof(NavigationGroupsEvents_12));
+            NavigationGroupsEvents_12_Event groups = Host.Events<NavigationGroupsEvents_12_Event>(host);
+            NavigationFolder folder = new NavigationFolderObject();
+            List<object> seen = new List<object>();
+            NavigationGroupsEvents_12_SelectedChangeEventHandler selected = NavigationFolder => seen.Add(NavigationFolder);
+            NavigationGroupsEvents_12_NavigationFolderAddEventHandler added = NavigationFolder => seen.Add(NavigationFolder);
+            NavigationGroupsEvents_12_NavigationFolderRemoveEventHandler removed = () => seen.Add("removed");
+            groups.add_SelectedChange(selected);
+            groups.add_NavigationFolderAdd(added);
+            groups.add_NavigationFolderRemove(removed);
+
+            host.Raise(typeof(NavigationGroupsEvents_12), 64458, folder);
+            host.Raise(typeof(NavigationGroupsEvents_12), 64459, folder);
+            host.Raise(typeof(NavigationGroupsEvents_12), 64460);
+            Assert.Equal(new object[] { folder, folder, "removed" }, seen);
+
+            groups.remove_SelectedChange(selected);
+            groups.remove_NavigationFolderAdd(added);
+            host.Raise(typeof(NavigationGroupsEvents_12), 64458, folder);
+            host.Raise(typeof(NavigationGroupsEvents_12), 64459, folder);
+            Assert.Equal(3, seen.Count);
+
+            ((IDisposable)groups).Dispose();
+            Assert.Equal(0, host.SinkCount(typeof(NavigationGroupsEvents_12)));
+            Assert.False(host.IsReferenced(typeof(NavigationGroupsEvents_12)));
         }
 
         [Fact]

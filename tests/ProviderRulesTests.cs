@@ -19,6 +19,7 @@ namespace Microsoft.Office.Interop.Outlook.Tests
             yield return new object[] { typeof(FoldersEvents_Event), typeof(FoldersEvents), "FolderRemove", 61443, new object[0] };
             yield return new object[] { typeof(InspectorEvents_Event), typeof(InspectorEvents), "Close", 61448, new object[0] };
             yield return new object[] { typeof(MAPIFolderEvents_12_Event), typeof(MAPIFolderEvents_12), "BeforeFolderMove", 64424, new object[] { null, false } };
+            yield return new object[] { typeof(NavigationGroupsEvents_12_Event), typeof(NavigationGroupsEvents_12), "NavigationFolderRemove", 64460, new object[0] };
             yield return new object[] { typeof(NameSpaceEvents_Event), typeof(NameSpaceEvents), "AutoDiscoverComplete", 64557, new object[0] };
             yield return new object[] { typeof(FormRegionEvents_Event), typeof(FormRegionEvents), "Close", 61444, new object[0] };
             yield return new object[] { typeof(OlkBusinessCardControlEvents_Event), typeof(OlkBusinessCardControlEvents), "Click", -600, new object[0] };
