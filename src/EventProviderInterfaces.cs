@@ -243,4 +243,208 @@ namespace Microsoft.Office.Interop.Outlook
         void add_Click(OlkSenderPhotoEvents_ClickEventHandler param0);
         void remove_Click(OlkSenderPhotoEvents_ClickEventHandler param0);
     }
+
+    [ComEventInterface(typeof(OlkCheckBoxEvents), typeof(OlkCheckBoxEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface OlkCheckBoxEvents_Event
+    {
+        event OlkCheckBoxEvents_ClickEventHandler Click;
+        event OlkCheckBoxEvents_DoubleClickEventHandler DoubleClick;
+        event OlkCheckBoxEvents_MouseDownEventHandler MouseDown;
+        event OlkCheckBoxEvents_MouseMoveEventHandler MouseMove;
+        event OlkCheckBoxEvents_MouseUpEventHandler MouseUp;
+        event OlkCheckBoxEvents_EnterEventHandler Enter;
+        event OlkCheckBoxEvents_ExitEventHandler Exit;
+        event OlkCheckBoxEvents_KeyDownEventHandler KeyDown;
+        event OlkCheckBoxEvents_KeyPressEventHandler KeyPress;
+        event OlkCheckBoxEvents_KeyUpEventHandler KeyUp;
+        event OlkCheckBoxEvents_ChangeEventHandler Change;
+        event OlkCheckBoxEvents_AfterUpdateEventHandler AfterUpdate;
+        event OlkCheckBoxEvents_BeforeUpdateEventHandler BeforeUpdate;
+    }
+
+    [ComEventInterface(typeof(OlkComboBoxEvents), typeof(OlkComboBoxEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface OlkComboBoxEvents_Event
+    {
+        event OlkComboBoxEvents_ClickEventHandler Click;
+        event OlkComboBoxEvents_DoubleClickEventHandler DoubleClick;
+        event OlkComboBoxEvents_MouseDownEventHandler MouseDown;
+        event OlkComboBoxEvents_MouseMoveEventHandler MouseMove;
+        event OlkComboBoxEvents_MouseUpEventHandler MouseUp;
+        event OlkComboBoxEvents_EnterEventHandler Enter;
+        event OlkComboBoxEvents_ExitEventHandler Exit;
+        event OlkComboBoxEvents_KeyDownEventHandler KeyDown;
+        event OlkComboBoxEvents_KeyPressEventHandler KeyPress;
+        event OlkComboBoxEvents_KeyUpEventHandler KeyUp;
+        event OlkComboBoxEvents_ChangeEventHandler Change;
+        event OlkComboBoxEvents_DropButtonClickEventHandler DropButtonClick;
+        event OlkComboBoxEvents_AfterUpdateEventHandler AfterUpdate;
+        event OlkComboBoxEvents_BeforeUpdateEventHandler BeforeUpdate;
+    }
+
+    [ComEventInterface(typeof(OlkTimeZoneControlEvents), typeof(OlkTimeZoneControlEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface OlkTimeZoneControlEvents_Event
+    {
+        event OlkTimeZoneControlEvents_ClickEventHandler Click;
+        event OlkTimeZoneControlEvents_DoubleClickEventHandler DoubleClick;
+        event OlkTimeZoneControlEvents_MouseDownEventHandler MouseDown;
+        event OlkTimeZoneControlEvents_MouseMoveEventHandler MouseMove;
+        event OlkTimeZoneControlEvents_MouseUpEventHandler MouseUp;
+        event OlkTimeZoneControlEvents_EnterEventHandler Enter;
+        event OlkTimeZoneControlEvents_ExitEventHandler Exit;
+        event OlkTimeZoneControlEvents_KeyDownEventHandler KeyDown;
+        event OlkTimeZoneControlEvents_KeyPressEventHandler KeyPress;
+        event OlkTimeZoneControlEvents_KeyUpEventHandler KeyUp;
+        event OlkTimeZoneControlEvents_ChangeEventHandler Change;
+        event OlkTimeZoneControlEvents_DropButtonClickEventHandler DropButtonClick;
+        event OlkTimeZoneControlEvents_AfterUpdateEventHandler AfterUpdate;
+        event OlkTimeZoneControlEvents_BeforeUpdateEventHandler BeforeUpdate;
+    }
+
+    [ComEventInterface(typeof(OlkCategoryEvents), typeof(OlkCategoryEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface OlkCategoryEvents_Event
+    {
+        event OlkCategoryEvents_ClickEventHandler Click;
+        event OlkCategoryEvents_DoubleClickEventHandler DoubleClick;
+        event OlkCategoryEvents_MouseDownEventHandler MouseDown;
+        event OlkCategoryEvents_MouseMoveEventHandler MouseMove;
+        event OlkCategoryEvents_MouseUpEventHandler MouseUp;
+        event OlkCategoryEvents_EnterEventHandler Enter;
+        event OlkCategoryEvents_ExitEventHandler Exit;
+        event OlkCategoryEvents_KeyDownEventHandler KeyDown;
+        event OlkCategoryEvents_KeyPressEventHandler KeyPress;
+        event OlkCategoryEvents_KeyUpEventHandler KeyUp;
+        event OlkCategoryEvents_ChangeEventHandler Change;
+    }
+
+    [ComEventInterface(typeof(OlkDateControlEvents), typeof(OlkDateControlEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface OlkDateControlEvents_Event
+    {
+        event OlkDateControlEvents_ClickEventHandler Click;
+        event OlkDateControlEvents_DoubleClickEventHandler DoubleClick;
+        event OlkDateControlEvents_MouseDownEventHandler MouseDown;
+        event OlkDateControlEvents_MouseMoveEventHandler MouseMove;
+        event OlkDateControlEvents_MouseUpEventHandler MouseUp;
+        event OlkDateControlEvents_EnterEventHandler Enter;
+        event OlkDateControlEvents_ExitEventHandler Exit;
+        event OlkDateControlEvents_KeyDownEventHandler KeyDown;
+        event OlkDateControlEvents_KeyPressEventHandler KeyPress;
+        event OlkDateControlEvents_KeyUpEventHandler KeyUp;
+        event OlkDateControlEvents_ChangeEventHandler Change;
+        event OlkDateControlEvents_DropButtonClickEventHandler DropButtonClick;
+        event OlkDateControlEvents_AfterUpdateEventHandler AfterUpdate;
+        event OlkDateControlEvents_BeforeUpdateEventHandler BeforeUpdate;
+    }
+
+    [ComEventInterface(typeof(OlkOptionButtonEvents), typeof(OlkOptionButtonEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface OlkOptionButtonEvents_Event
+    {
+        event OlkOptionButtonEvents_ClickEventHandler Click;
+        event OlkOptionButtonEvents_DoubleClickEventHandler DoubleClick;
+        event OlkOptionButtonEvents_MouseDownEventHandler MouseDown;
+        event OlkOptionButtonEvents_MouseMoveEventHandler MouseMove;
+        event OlkOptionButtonEvents_MouseUpEventHandler MouseUp;
+        event OlkOptionButtonEvents_EnterEventHandler Enter;
+        event OlkOptionButtonEvents_ExitEventHandler Exit;
+        event OlkOptionButtonEvents_KeyDownEventHandler KeyDown;
+        event OlkOptionButtonEvents_KeyPressEventHandler KeyPress;
+        event OlkOptionButtonEvents_KeyUpEventHandler KeyUp;
+        event OlkOptionButtonEvents_ChangeEventHandler Change;
+        event OlkOptionButtonEvents_AfterUpdateEventHandler AfterUpdate;
+        event OlkOptionButtonEvents_BeforeUpdateEventHandler BeforeUpdate;
+    }
+
+    [ComEventInterface(typeof(OlkTextBoxEvents), typeof(OlkTextBoxEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface OlkTextBoxEvents_Event
+    {
+        event OlkTextBoxEvents_ClickEventHandler Click;
+        event OlkTextBoxEvents_DoubleClickEventHandler DoubleClick;
+        event OlkTextBoxEvents_MouseDownEventHandler MouseDown;
+        event OlkTextBoxEvents_MouseMoveEventHandler MouseMove;
+        event OlkTextBoxEvents_MouseUpEventHandler MouseUp;
+        event OlkTextBoxEvents_EnterEventHandler Enter;
+        event OlkTextBoxEvents_ExitEventHandler Exit;
+        event OlkTextBoxEvents_KeyDownEventHandler KeyDown;
+        event OlkTextBoxEvents_KeyPressEventHandler KeyPress;
+        event OlkTextBoxEvents_KeyUpEventHandler KeyUp;
+        event OlkTextBoxEvents_ChangeEventHandler Change;
+        event OlkTextBoxEvents_AfterUpdateEventHandler AfterUpdate;
+        event OlkTextBoxEvents_BeforeUpdateEventHandler BeforeUpdate;
+    }
+
+    [ComEventInterface(typeof(OlkTimeControlEvents), typeof(OlkTimeControlEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface OlkTimeControlEvents_Event
+    {
+        event OlkTimeControlEvents_ClickEventHandler Click;
+        event OlkTimeControlEvents_DoubleClickEventHandler DoubleClick;
+        event OlkTimeControlEvents_MouseDownEventHandler MouseDown;
+        event OlkTimeControlEvents_MouseMoveEventHandler MouseMove;
+        event OlkTimeControlEvents_MouseUpEventHandler MouseUp;
+        event OlkTimeControlEvents_EnterEventHandler Enter;
+        event OlkTimeControlEvents_ExitEventHandler Exit;
+        event OlkTimeControlEvents_KeyDownEventHandler KeyDown;
+        event OlkTimeControlEvents_KeyPressEventHandler KeyPress;
+        event OlkTimeControlEvents_KeyUpEventHandler KeyUp;
+        event OlkTimeControlEvents_ChangeEventHandler Change;
+        event OlkTimeControlEvents_DropButtonClickEventHandler DropButtonClick;
+        event OlkTimeControlEvents_AfterUpdateEventHandler AfterUpdate;
+        event OlkTimeControlEvents_BeforeUpdateEventHandler BeforeUpdate;
+    }
+
+    [ComEventInterface(typeof(ItemEvents), typeof(ItemEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface ItemEvents_Event
+    {
+        event ItemEvents_OpenEventHandler Open;
+        event ItemEvents_CustomActionEventHandler CustomAction;
+        event ItemEvents_CustomPropertyChangeEventHandler CustomPropertyChange;
+        event ItemEvents_ForwardEventHandler Forward;
+        event ItemEvents_CloseEventHandler Close;
+        event ItemEvents_PropertyChangeEventHandler PropertyChange;
+        event ItemEvents_ReadEventHandler Read;
+        event ItemEvents_ReplyEventHandler Reply;
+        event ItemEvents_ReplyAllEventHandler ReplyAll;
+        event ItemEvents_SendEventHandler Send;
+        event ItemEvents_WriteEventHandler Write;
+        event ItemEvents_BeforeCheckNamesEventHandler BeforeCheckNames;
+        event ItemEvents_AttachmentAddEventHandler AttachmentAdd;
+        event ItemEvents_AttachmentReadEventHandler AttachmentRead;
+        event ItemEvents_BeforeAttachmentSaveEventHandler BeforeAttachmentSave;
+    }
+
+    [ComEventInterface(typeof(ItemEvents_10), typeof(ItemEvents_10_EventProvider))]
+    [ComVisible(false)]
+    public interface ItemEvents_10_Event
+    {
+        event ItemEvents_10_OpenEventHandler Open;
+        event ItemEvents_10_CustomActionEventHandler CustomAction;
+        event ItemEvents_10_CustomPropertyChangeEventHandler CustomPropertyChange;
+        event ItemEvents_10_ForwardEventHandler Forward;
+        event ItemEvents_10_CloseEventHandler Close;
+        event ItemEvents_10_PropertyChangeEventHandler PropertyChange;
+        event ItemEvents_10_ReadEventHandler Read;
+        event ItemEvents_10_ReplyEventHandler Reply;
+        event ItemEvents_10_ReplyAllEventHandler ReplyAll;
+        event ItemEvents_10_SendEventHandler Send;
+        event ItemEvents_10_WriteEventHandler Write;
+        event ItemEvents_10_BeforeCheckNamesEventHandler BeforeCheckNames;
+        event ItemEvents_10_AttachmentAddEventHandler AttachmentAdd;
+        event ItemEvents_10_AttachmentReadEventHandler AttachmentRead;
+        event ItemEvents_10_BeforeAttachmentSaveEventHandler BeforeAttachmentSave;
+        event ItemEvents_10_BeforeDeleteEventHandler BeforeDelete;
+        event ItemEvents_10_AttachmentRemoveEventHandler AttachmentRemove;
+        event ItemEvents_10_BeforeAttachmentAddEventHandler BeforeAttachmentAdd;
+        event ItemEvents_10_BeforeAttachmentPreviewEventHandler BeforeAttachmentPreview;
+        event ItemEvents_10_BeforeAttachmentReadEventHandler BeforeAttachmentRead;
+        event ItemEvents_10_BeforeAttachmentWriteToTempFileEventHandler BeforeAttachmentWriteToTempFile;
+        event ItemEvents_10_UnloadEventHandler Unload;
+        event ItemEvents_10_BeforeAutoSaveEventHandler BeforeAutoSave;
+    }
 }

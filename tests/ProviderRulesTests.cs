@@ -27,6 +27,16 @@ namespace Microsoft.Office.Interop.Outlook.Tests
             yield return new object[] { typeof(OlkLabelEvents_Event), typeof(OlkLabelEvents), "Click", -600, new object[0] };
             yield return new object[] { typeof(OlkListBoxEvents_Event), typeof(OlkListBoxEvents), "Click", -600, new object[0] };
             yield return new object[] { typeof(OlkSenderPhotoEvents_Event), typeof(OlkSenderPhotoEvents), "Click", -600, new object[0] };
+            yield return new object[] { typeof(OlkCheckBoxEvents_Event), typeof(OlkCheckBoxEvents), "Click", -600, new object[0] };
+            yield return new object[] { typeof(OlkComboBoxEvents_Event), typeof(OlkComboBoxEvents), "Click", -600, new object[0] };
+            yield return new object[] { typeof(OlkTimeZoneControlEvents_Event), typeof(OlkTimeZoneControlEvents), "Click", -600, new object[0] };
+            yield return new object[] { typeof(OlkCategoryEvents_Event), typeof(OlkCategoryEvents), "Click", -600, new object[0] };
+            yield return new object[] { typeof(OlkDateControlEvents_Event), typeof(OlkDateControlEvents), "Click", -600, new object[0] };
+            yield return new object[] { typeof(OlkOptionButtonEvents_Event), typeof(OlkOptionButtonEvents), "Click", -600, new object[0] };
+            yield return new object[] { typeof(OlkTextBoxEvents_Event), typeof(OlkTextBoxEvents), "Click", -600, new object[0] };
+            yield return new object[] { typeof(OlkTimeControlEvents_Event), typeof(OlkTimeControlEvents), "Click", -600, new object[0] };
+            yield return new object[] { typeof(ItemEvents_Event), typeof(ItemEvents), "Read", 61441, new object[0] };
+            yield return new object[] { typeof(ItemEvents_10_Event), typeof(ItemEvents_10), "Read", 61441, new object[0] };
             foreach (object[] row in WithoutFullDispose())
                 yield return row;
         }
