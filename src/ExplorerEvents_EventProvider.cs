@@ -85,9 +85,9 @@ internal sealed partial class ExplorerEvents_EventProvider : ExplorerEvents_Even
         System.Threading.Monitor.Enter(this);
         try
         {
-			// Throws NullReferenceException when no handler was ever added or all were removed,
-			// because the list is null then.
-			int size = m_aEventSinkHelpers.Count;
+			// The list is null when no handler was ever added or all were removed; the size is
+			// then 0 and nothing is removed.
+			int size = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 			for (int index = 0; index < size; ++index)
 			{
                 ExplorerEvents_SinkHelper SinkHelper = (ExplorerEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -150,7 +150,7 @@ internal sealed partial class ExplorerEvents_EventProvider : ExplorerEvents_Even
         System.Threading.Monitor.Enter(this);
         try
         {
-			int size = m_aEventSinkHelpers.Count;
+			int size = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 			for (int index = 0; index < size; ++index)
 			{
                 ExplorerEvents_SinkHelper SinkHelper = (ExplorerEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -204,7 +204,7 @@ internal sealed partial class ExplorerEvents_EventProvider : ExplorerEvents_Even
         System.Threading.Monitor.Enter(this);
         try
         {
-			int size = m_aEventSinkHelpers.Count;
+			int size = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 			for (int index = 0; index < size; ++index)
 			{
                 ExplorerEvents_SinkHelper SinkHelper = (ExplorerEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -258,7 +258,7 @@ internal sealed partial class ExplorerEvents_EventProvider : ExplorerEvents_Even
         System.Threading.Monitor.Enter(this);
         try
         {
-			int size = m_aEventSinkHelpers.Count;
+			int size = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 			for (int index = 0; index < size; ++index)
 			{
                 ExplorerEvents_SinkHelper SinkHelper = (ExplorerEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -312,7 +312,7 @@ internal sealed partial class ExplorerEvents_EventProvider : ExplorerEvents_Even
         System.Threading.Monitor.Enter(this);
         try
         {
-			int size = m_aEventSinkHelpers.Count;
+			int size = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 			for (int index = 0; index < size; ++index)
 			{
                 ExplorerEvents_SinkHelper SinkHelper = (ExplorerEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -366,7 +366,7 @@ internal sealed partial class ExplorerEvents_EventProvider : ExplorerEvents_Even
         System.Threading.Monitor.Enter(this);
         try
         {
-			int size = m_aEventSinkHelpers.Count;
+			int size = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 			for (int index = 0; index < size; ++index)
 			{
                 ExplorerEvents_SinkHelper SinkHelper = (ExplorerEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -420,7 +420,7 @@ internal sealed partial class ExplorerEvents_EventProvider : ExplorerEvents_Even
         System.Threading.Monitor.Enter(this);
         try
         {
-			int size = m_aEventSinkHelpers.Count;
+			int size = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 			for (int index = 0; index < size; ++index)
 			{
                 ExplorerEvents_SinkHelper SinkHelper = (ExplorerEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -474,7 +474,7 @@ internal sealed partial class ExplorerEvents_EventProvider : ExplorerEvents_Even
         System.Threading.Monitor.Enter(this);
         try
         {
-			int size = m_aEventSinkHelpers.Count;
+			int size = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 			for (int index = 0; index < size; ++index)
 			{
                 ExplorerEvents_SinkHelper SinkHelper = (ExplorerEvents_SinkHelper)m_aEventSinkHelpers[index];

@@ -58,7 +58,7 @@ namespace Microsoft.Office.Interop.Outlook
             {
                 // The count is taken before removal, so count <= 1 means the helper being removed
                 // is the last one.
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < count)
                 {
@@ -112,7 +112,7 @@ namespace Microsoft.Office.Interop.Outlook
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < count)
                 {
@@ -160,7 +160,7 @@ namespace Microsoft.Office.Interop.Outlook
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < count)
                 {

@@ -260,7 +260,7 @@ namespace Microsoft.Office.Interop.Outlook
 			{
 				// The list holds sinks for every event kind, so all remove_ methods scan the same
 				// list and share the same last-sink rule.
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				if (i < count)
 				{
@@ -346,7 +346,7 @@ namespace Microsoft.Office.Interop.Outlook
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				if (i < count)
 				{
@@ -410,7 +410,7 @@ namespace Microsoft.Office.Interop.Outlook
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				if (i < count)
 				{
@@ -474,7 +474,7 @@ namespace Microsoft.Office.Interop.Outlook
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				if (i < count)
 				{
@@ -538,7 +538,7 @@ namespace Microsoft.Office.Interop.Outlook
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				if (i < count)
 				{
@@ -602,7 +602,7 @@ namespace Microsoft.Office.Interop.Outlook
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				if (i < count)
 				{
@@ -666,7 +666,7 @@ namespace Microsoft.Office.Interop.Outlook
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				if (i < count)
 				{
@@ -730,7 +730,7 @@ namespace Microsoft.Office.Interop.Outlook
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				if (i < count)
 				{
@@ -794,7 +794,7 @@ namespace Microsoft.Office.Interop.Outlook
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				if (i < count)
 				{
@@ -858,7 +858,7 @@ namespace Microsoft.Office.Interop.Outlook
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				if (i < count)
 				{
@@ -922,7 +922,7 @@ namespace Microsoft.Office.Interop.Outlook
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				if (i < count)
 				{
@@ -970,6 +970,24 @@ namespace Microsoft.Office.Interop.Outlook
 
 		public void Dispose()
 		{
+			Monitor.Enter(this);
+			try
+			{
+				if (this.m_ConnectionPoint != null)
+				{
+					foreach (OlkContactPhotoEvents_SinkHelper olkContactPhotoEvents_SinkHelper in this.m_aEventSinkHelpers)
+					{
+						this.m_ConnectionPoint.Unadvise(olkContactPhotoEvents_SinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					this.m_ConnectionPoint = null;
+					this.m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
 		}
 	}
 }

@@ -102,15 +102,15 @@ internal sealed partial class MAPIFolderEvents_12_EventProvider : MAPIFolderEven
         }
     }
     /// <summary>
-    /// Removes only the first matching sink; with no sinks the null list makes the count read
-    /// throw.
+    /// Removes only the first matching sink; with no sinks the list is null and nothing is
+    /// removed.
     /// </summary>
     public void remove_BeforeItemMove(MAPIFolderEvents_12_BeforeItemMoveEventHandler param0)
     {
         System.Threading.Monitor.Enter(this);
         try
         {
-			int size = m_aEventSinkHelpers.Count;
+			int size = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 			for (int index = 0; index < size; ++index)
 			{
                 MAPIFolderEvents_12_SinkHelper SinkHelper = (MAPIFolderEvents_12_SinkHelper)m_aEventSinkHelpers[index];
@@ -168,7 +168,7 @@ internal sealed partial class MAPIFolderEvents_12_EventProvider : MAPIFolderEven
         System.Threading.Monitor.Enter(this);
         try
         {
-			int size = m_aEventSinkHelpers.Count;
+			int size = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 			for (int index = 0; index < size; ++index)
 			{
                 MAPIFolderEvents_12_SinkHelper SinkHelper = (MAPIFolderEvents_12_SinkHelper)m_aEventSinkHelpers[index];

@@ -67,7 +67,7 @@ namespace Microsoft.Office.Interop.Outlook {
 			{
 				// tmpMax is read before RemoveAt shrinks the list. The test further down therefore
 				// still sees the count from before the removal.
-				int tmpMax = m_aEventSinkHelpers.Count;
+				int tmpMax = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
 				int tmpCount = 0;
 				while(tmpCount < tmpMax)
 				{
@@ -129,7 +129,7 @@ namespace Microsoft.Office.Interop.Outlook {
 			Monitor.Enter(this);
 			try
 			{
-				int tmpMax = m_aEventSinkHelpers.Count;
+				int tmpMax = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
 				int tmpCount = 0;
 				while(tmpCount < tmpMax)
 				{
@@ -179,7 +179,7 @@ namespace Microsoft.Office.Interop.Outlook {
 			Monitor.Enter(this);
 			try
 			{
-				int tmpMax = m_aEventSinkHelpers.Count;
+				int tmpMax = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
 				int tmpCount = 0;
 				while(tmpCount < tmpMax)
 				{
@@ -327,7 +327,7 @@ namespace Microsoft.Office.Interop.Outlook {
 			Monitor.Enter(this);
 			try
 			{
-				int tmpMax = m_aEventSinkHelpers.Count;
+				int tmpMax = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
 				int tmpCount = 0;
 				while(tmpCount < tmpMax)
 				{
@@ -377,7 +377,7 @@ namespace Microsoft.Office.Interop.Outlook {
 			Monitor.Enter(this);
 			try
 			{
-				int tmpMax = m_aEventSinkHelpers.Count;
+				int tmpMax = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
 				int tmpCount = 0;
 				while(tmpCount < tmpMax)
 				{
@@ -427,7 +427,7 @@ namespace Microsoft.Office.Interop.Outlook {
 			Monitor.Enter(this);
 			try
 			{
-				int tmpMax = m_aEventSinkHelpers.Count;
+				int tmpMax = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
 				int tmpCount = 0;
 				while(tmpCount < tmpMax)
 				{
@@ -477,7 +477,7 @@ namespace Microsoft.Office.Interop.Outlook {
 			Monitor.Enter(this);
 			try
 			{
-				int tmpMax = m_aEventSinkHelpers.Count;
+				int tmpMax = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
 				int tmpCount = 0;
 				while(tmpCount < tmpMax)
 				{
@@ -527,7 +527,7 @@ namespace Microsoft.Office.Interop.Outlook {
 			Monitor.Enter(this);
 			try
 			{
-				int tmpMax = m_aEventSinkHelpers.Count;
+				int tmpMax = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
 				int tmpCount = 0;
 				while(tmpCount < tmpMax)
 				{
@@ -577,7 +577,7 @@ namespace Microsoft.Office.Interop.Outlook {
 			Monitor.Enter(this);
 			try
 			{
-				int tmpMax = m_aEventSinkHelpers.Count;
+				int tmpMax = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
 				int tmpCount = 0;
 				while(tmpCount < tmpMax)
 				{

@@ -118,7 +118,7 @@ namespace Microsoft.Office.Interop.Outlook
 			{
 				lock (this)
 				{
-					int aEventSinkHelperSize = m_aEventSinkHelpers.Count;
+					int aEventSinkHelperSize = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 					int aEventSinkHelperIndex;
 					for (aEventSinkHelperIndex = 0; aEventSinkHelperIndex < aEventSinkHelperSize; aEventSinkHelperIndex++)
 					{
@@ -172,7 +172,7 @@ namespace Microsoft.Office.Interop.Outlook
 			{
 				lock (this)
 				{
-					int aEventSinkHelperSize = m_aEventSinkHelpers.Count;
+					int aEventSinkHelperSize = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 					int aEventSinkHelperIndex;
 					for (aEventSinkHelperIndex = 0; aEventSinkHelperIndex < aEventSinkHelperSize; aEventSinkHelperIndex++)
 					{
@@ -303,7 +303,7 @@ namespace Microsoft.Office.Interop.Outlook
 			{
 				lock (this)
 				{
-					int aEventSinkHelperSize = m_aEventSinkHelpers.Count;
+					int aEventSinkHelperSize = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 					int aEventSinkHelperIndex;
 					for (aEventSinkHelperIndex = 0; aEventSinkHelperIndex < aEventSinkHelperSize; aEventSinkHelperIndex++)
 					{
@@ -347,7 +347,7 @@ namespace Microsoft.Office.Interop.Outlook
 			{
 				lock (this)
 				{
-					int aEventSinkHelperSize = m_aEventSinkHelpers.Count;
+					int aEventSinkHelperSize = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 					int aEventSinkHelperIndex;
 					for (aEventSinkHelperIndex = 0; aEventSinkHelperIndex < aEventSinkHelperSize; aEventSinkHelperIndex++)
 					{
@@ -498,7 +498,7 @@ namespace Microsoft.Office.Interop.Outlook
 			{
 				lock (this)
 				{
-					int aEventSinkHelperSize = m_aEventSinkHelpers.Count;
+					int aEventSinkHelperSize = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 					int aEventSinkHelperIndex;
 					for (aEventSinkHelperIndex = 0; aEventSinkHelperIndex < aEventSinkHelperSize; aEventSinkHelperIndex++)
 					{
@@ -542,7 +542,7 @@ namespace Microsoft.Office.Interop.Outlook
 			{
 				lock (this)
 				{
-					int aEventSinkHelperSize = m_aEventSinkHelpers.Count;
+					int aEventSinkHelperSize = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 					int aEventSinkHelperIndex;
 					for (aEventSinkHelperIndex = 0; aEventSinkHelperIndex < aEventSinkHelperSize; aEventSinkHelperIndex++)
 					{
@@ -586,7 +586,7 @@ namespace Microsoft.Office.Interop.Outlook
 			{
 				lock (this)
 				{
-					int aEventSinkHelperSize = m_aEventSinkHelpers.Count;
+					int aEventSinkHelperSize = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 					int aEventSinkHelperIndex;
 					for (aEventSinkHelperIndex = 0; aEventSinkHelperIndex < aEventSinkHelperSize; aEventSinkHelperIndex++)
 					{
@@ -630,7 +630,7 @@ namespace Microsoft.Office.Interop.Outlook
 			{
 				lock (this)
 				{
-					int aEventSinkHelperSize = m_aEventSinkHelpers.Count;
+					int aEventSinkHelperSize = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 					int aEventSinkHelperIndex;
 					for (aEventSinkHelperIndex = 0; aEventSinkHelperIndex < aEventSinkHelperSize; aEventSinkHelperIndex++)
 					{
@@ -674,7 +674,7 @@ namespace Microsoft.Office.Interop.Outlook
 			{
 				lock (this)
 				{
-					int aEventSinkHelperSize = m_aEventSinkHelpers.Count;
+					int aEventSinkHelperSize = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 					int aEventSinkHelperIndex;
 					for (aEventSinkHelperIndex = 0; aEventSinkHelperIndex < aEventSinkHelperSize; aEventSinkHelperIndex++)
 					{

@@ -108,7 +108,7 @@ namespace Microsoft.Office.Interop.Outlook
             {
                 // Count is taken before RemoveAt. A value of 1 therefore means the list is empty
                 // once this sink is gone.
-                int tempInt = m_aEventSinkHelpers.Count;
+                int tempInt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0;
                     (i < tempInt);
                     i = (i + 1))
@@ -181,7 +181,7 @@ namespace Microsoft.Office.Interop.Outlook
             try
             {
                 // This is the count before removal. The check against 1 below depends on it.
-                int tempInt = m_aEventSinkHelpers.Count;
+                int tempInt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0;
                     (i < tempInt);
                     i = (i + 1))
@@ -244,7 +244,7 @@ namespace Microsoft.Office.Interop.Outlook
             try
             {
                 // Taken before RemoveAt, so 1 here means this is the final sink.
-                int tempInt = m_aEventSinkHelpers.Count;
+                int tempInt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0;
                     (i < tempInt);
                     i = (i + 1))
@@ -306,7 +306,7 @@ namespace Microsoft.Office.Interop.Outlook
             try
             {
                 // Same pre-removal count as in the other remove_ methods.
-                int tempInt = m_aEventSinkHelpers.Count;
+                int tempInt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0;
                     (i < tempInt);
                     i = (i + 1))
@@ -367,7 +367,7 @@ namespace Microsoft.Office.Interop.Outlook
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tempInt = m_aEventSinkHelpers.Count;
+                int tempInt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0;
                     (i < tempInt);
                     i = (i + 1))
@@ -427,7 +427,7 @@ namespace Microsoft.Office.Interop.Outlook
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tempInt = m_aEventSinkHelpers.Count;
+                int tempInt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0;
                     (i < tempInt);
                     i = (i + 1))
@@ -487,7 +487,7 @@ namespace Microsoft.Office.Interop.Outlook
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tempInt = m_aEventSinkHelpers.Count;
+                int tempInt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0;
                     (i < tempInt);
                     i = (i + 1))
@@ -547,7 +547,7 @@ namespace Microsoft.Office.Interop.Outlook
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tempInt = m_aEventSinkHelpers.Count;
+                int tempInt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0;
                     (i < tempInt);
                     i = (i + 1))
@@ -608,7 +608,7 @@ namespace Microsoft.Office.Interop.Outlook
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tempInt = m_aEventSinkHelpers.Count;
+                int tempInt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0;
                     (i < tempInt);
                     i = (i + 1))
@@ -669,7 +669,7 @@ namespace Microsoft.Office.Interop.Outlook
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tempInt = m_aEventSinkHelpers.Count;
+                int tempInt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0;
                     (i < tempInt);
                     i = (i + 1))
@@ -729,7 +729,7 @@ namespace Microsoft.Office.Interop.Outlook
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tempInt = m_aEventSinkHelpers.Count;
+                int tempInt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0;
                     (i < tempInt);
                     i = (i + 1))
@@ -789,7 +789,7 @@ namespace Microsoft.Office.Interop.Outlook
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tempInt = m_aEventSinkHelpers.Count;
+                int tempInt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0;
                     (i < tempInt);
                     i = (i + 1))
@@ -850,7 +850,7 @@ namespace Microsoft.Office.Interop.Outlook
             System.Threading.Monitor.Enter(this);
             try
             {
-                int tempInt = m_aEventSinkHelpers.Count;
+                int tempInt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0;
                     (i < tempInt);
                     i = (i + 1))

@@ -90,15 +90,15 @@ namespace Microsoft.Office.Interop.Outlook {
         
         /// <summary>
         /// Removes only the first sink whose delegate equals param0; an unmatched handler changes
-        /// nothing. If m_aEventSinkHelpers is null (no add yet, or all removed), reading Count
-        /// throws.
+        /// nothing. If m_aEventSinkHelpers is null (no add yet, or all removed), count is 0 and
+        /// nothing is removed.
         /// </summary>
         public void remove_MouseUp(Microsoft.Office.Interop.Outlook.OlkBusinessCardControlEvents_MouseUpEventHandler param0) {
             Monitor.Enter(this);
             try {
                 // count is taken before any RemoveAt, so later checks compare against the size the
                 // list had on entry.
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((index < count)) {
                     do {
@@ -156,7 +156,7 @@ namespace Microsoft.Office.Interop.Outlook {
         public void remove_MouseMove(Microsoft.Office.Interop.Outlook.OlkBusinessCardControlEvents_MouseMoveEventHandler param0) {
             Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((index < count)) {
                     do {
@@ -210,7 +210,7 @@ namespace Microsoft.Office.Interop.Outlook {
         public void remove_MouseDown(Microsoft.Office.Interop.Outlook.OlkBusinessCardControlEvents_MouseDownEventHandler param0) {
             Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((index < count)) {
                     do {
@@ -264,7 +264,7 @@ namespace Microsoft.Office.Interop.Outlook {
         public void remove_DoubleClick(Microsoft.Office.Interop.Outlook.OlkBusinessCardControlEvents_DoubleClickEventHandler param0) {
             Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((index < count)) {
                     do {
@@ -318,7 +318,7 @@ namespace Microsoft.Office.Interop.Outlook {
         public void remove_Click(Microsoft.Office.Interop.Outlook.OlkBusinessCardControlEvents_ClickEventHandler param0) {
             Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((index < count)) {
                     do {

@@ -43,7 +43,7 @@ namespace Microsoft.Office.Interop.Outlook
       {
         lock (this)
         {
-          int tmp_Size = m_aEventSinkHelpers.Count;
+          int tmp_Size = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
           for (int i = 0; i < tmp_Size; ++i)
           {
             OlkCheckBoxEvents_SinkHelper tmp_SinkHelper = (OlkCheckBoxEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -83,7 +83,7 @@ namespace Microsoft.Office.Interop.Outlook
       {
         lock (this)
         {
-          int tmp_Size = m_aEventSinkHelpers.Count;
+          int tmp_Size = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
           for (int i = 0; i < tmp_Size; ++i)
           {
             OlkCheckBoxEvents_SinkHelper tmp_SinkHelper = (OlkCheckBoxEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -123,7 +123,7 @@ namespace Microsoft.Office.Interop.Outlook
       {
         lock (this)
         {
-          int tmp_Size = m_aEventSinkHelpers.Count;
+          int tmp_Size = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
           for (int i = 0; i < tmp_Size; ++i)
           {
             OlkCheckBoxEvents_SinkHelper tmp_SinkHelper = (OlkCheckBoxEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -163,7 +163,7 @@ namespace Microsoft.Office.Interop.Outlook
       {
         lock (this)
         {
-          int tmp_Size = m_aEventSinkHelpers.Count;
+          int tmp_Size = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
           for (int i = 0; i < tmp_Size; ++i)
           {
             OlkCheckBoxEvents_SinkHelper tmp_SinkHelper = (OlkCheckBoxEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -203,7 +203,7 @@ namespace Microsoft.Office.Interop.Outlook
       {
         lock (this)
         {
-          int tmp_Size = m_aEventSinkHelpers.Count;
+          int tmp_Size = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
           for (int i = 0; i < tmp_Size; ++i)
           {
             OlkCheckBoxEvents_SinkHelper tmp_SinkHelper = (OlkCheckBoxEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -243,7 +243,7 @@ namespace Microsoft.Office.Interop.Outlook
       {
         lock (this)
         {
-          int tmp_Size = m_aEventSinkHelpers.Count;
+          int tmp_Size = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
           for (int i = 0; i < tmp_Size; ++i)
           {
             OlkCheckBoxEvents_SinkHelper tmp_SinkHelper = (OlkCheckBoxEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -283,7 +283,7 @@ namespace Microsoft.Office.Interop.Outlook
       {
         lock (this)
         {
-          int tmp_Size = m_aEventSinkHelpers.Count;
+          int tmp_Size = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
           for (int i = 0; i < tmp_Size; ++i)
           {
             OlkCheckBoxEvents_SinkHelper tmp_SinkHelper = (OlkCheckBoxEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -323,7 +323,7 @@ namespace Microsoft.Office.Interop.Outlook
       {
         lock (this)
         {
-          int tmp_Size = m_aEventSinkHelpers.Count;
+          int tmp_Size = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
           for (int i = 0; i < tmp_Size; ++i)
           {
             OlkCheckBoxEvents_SinkHelper tmp_SinkHelper = (OlkCheckBoxEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -363,7 +363,7 @@ namespace Microsoft.Office.Interop.Outlook
       {
         lock (this)
         {
-          int tmp_Size = m_aEventSinkHelpers.Count;
+          int tmp_Size = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
           for (int i = 0; i < tmp_Size; ++i)
           {
             OlkCheckBoxEvents_SinkHelper tmp_SinkHelper = (OlkCheckBoxEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -403,7 +403,7 @@ namespace Microsoft.Office.Interop.Outlook
       {
         lock (this)
         {
-          int tmp_Size = m_aEventSinkHelpers.Count;
+          int tmp_Size = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
           for (int i = 0; i < tmp_Size; ++i)
           {
             OlkCheckBoxEvents_SinkHelper tmp_SinkHelper = (OlkCheckBoxEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -443,7 +443,7 @@ namespace Microsoft.Office.Interop.Outlook
       {
         lock (this)
         {
-          int tmp_Size = m_aEventSinkHelpers.Count;
+          int tmp_Size = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
           for (int i = 0; i < tmp_Size; ++i)
           {
             OlkCheckBoxEvents_SinkHelper tmp_SinkHelper = (OlkCheckBoxEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -483,7 +483,7 @@ namespace Microsoft.Office.Interop.Outlook
       {
         lock (this)
         {
-          int tmp_Size = m_aEventSinkHelpers.Count;
+          int tmp_Size = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
           for (int i = 0; i < tmp_Size; ++i)
           {
             OlkCheckBoxEvents_SinkHelper tmp_SinkHelper = (OlkCheckBoxEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -523,7 +523,7 @@ namespace Microsoft.Office.Interop.Outlook
       {
         lock (this)
         {
-          int tmp_Size = m_aEventSinkHelpers.Count;
+          int tmp_Size = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
           for (int i = 0; i < tmp_Size; ++i)
           {
             OlkCheckBoxEvents_SinkHelper tmp_SinkHelper = (OlkCheckBoxEvents_SinkHelper)m_aEventSinkHelpers[i];

@@ -71,7 +71,7 @@ namespace Microsoft.Office.Interop.Outlook
 			{
 				// The count is read before RemoveAt. A value of 1 therefore means the list has
 				// just become empty.
-				int cEventSinks = m_aEventSinkHelpers.Count;
+				int cEventSinks = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for ( int index = 0;index < cEventSinks;index++ )
 				{
 					OlkCommandButtonEvents_SinkHelper	EventSink = (OlkCommandButtonEvents_SinkHelper) m_aEventSinkHelpers[ index];
@@ -126,7 +126,7 @@ namespace Microsoft.Office.Interop.Outlook
 			{
 				// Same scheme as remove_BeforeUpdate: the count is taken before removal, so 1
 				// means the list is now empty.
-				int cEventSinks = m_aEventSinkHelpers.Count;
+				int cEventSinks = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for ( int index = 0;index < cEventSinks;index++ )
 				{
 					OlkCommandButtonEvents_SinkHelper	EventSink = (OlkCommandButtonEvents_SinkHelper) m_aEventSinkHelpers[ index];
@@ -171,7 +171,7 @@ namespace Microsoft.Office.Interop.Outlook
 			lock(this)
 			{
 				// The count is taken before removal, so 1 means the list is now empty.
-				int cEventSinks = m_aEventSinkHelpers.Count;
+				int cEventSinks = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for ( int index = 0;index < cEventSinks;index++ )
 				{
 					OlkCommandButtonEvents_SinkHelper	EventSink = (OlkCommandButtonEvents_SinkHelper) m_aEventSinkHelpers[ index];
@@ -214,7 +214,7 @@ namespace Microsoft.Office.Interop.Outlook
 			lock(this)
 			{
 				// As in the other removes, only the first equal KeyPress sink is unadvised.
-				int cEventSinks = m_aEventSinkHelpers.Count;
+				int cEventSinks = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for ( int index = 0;index < cEventSinks;index++ )
 				{
 					OlkCommandButtonEvents_SinkHelper	EventSink = (OlkCommandButtonEvents_SinkHelper) m_aEventSinkHelpers[ index];
@@ -256,7 +256,7 @@ namespace Microsoft.Office.Interop.Outlook
 		{
 			lock(this)
 			{
-				int cEventSinks = m_aEventSinkHelpers.Count;
+				int cEventSinks = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for ( int index = 0;index < cEventSinks;index++ )
 				{
 					OlkCommandButtonEvents_SinkHelper	EventSink = (OlkCommandButtonEvents_SinkHelper) m_aEventSinkHelpers[ index];
@@ -300,7 +300,7 @@ namespace Microsoft.Office.Interop.Outlook
 			{
 				// Removing the last Exit handler also releases the connection point if no other
 				// sinks remain.
-				int cEventSinks = m_aEventSinkHelpers.Count;
+				int cEventSinks = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for ( int index = 0;index < cEventSinks;index++ )
 				{
 					OlkCommandButtonEvents_SinkHelper	EventSink = (OlkCommandButtonEvents_SinkHelper) m_aEventSinkHelpers[ index];
@@ -342,7 +342,7 @@ namespace Microsoft.Office.Interop.Outlook
 		{
 			lock(this)
 			{
-				int cEventSinks = m_aEventSinkHelpers.Count;
+				int cEventSinks = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for ( int index = 0;index < cEventSinks;index++ )
 				{
 					OlkCommandButtonEvents_SinkHelper	EventSink = (OlkCommandButtonEvents_SinkHelper) m_aEventSinkHelpers[ index];
@@ -384,7 +384,7 @@ namespace Microsoft.Office.Interop.Outlook
 		{
 			lock(this)
 			{
-				int cEventSinks = m_aEventSinkHelpers.Count;
+				int cEventSinks = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for ( int index = 0;index < cEventSinks;index++ )
 				{
 					OlkCommandButtonEvents_SinkHelper	EventSink = (OlkCommandButtonEvents_SinkHelper) m_aEventSinkHelpers[ index];
@@ -426,7 +426,7 @@ namespace Microsoft.Office.Interop.Outlook
 		{
 			lock(this)
 			{
-				int cEventSinks = m_aEventSinkHelpers.Count;
+				int cEventSinks = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for ( int index = 0;index < cEventSinks;index++ )
 				{
 					OlkCommandButtonEvents_SinkHelper	EventSink = (OlkCommandButtonEvents_SinkHelper) m_aEventSinkHelpers[ index];
@@ -468,7 +468,7 @@ namespace Microsoft.Office.Interop.Outlook
 		{
 			lock(this)
 			{
-				int cEventSinks = m_aEventSinkHelpers.Count;
+				int cEventSinks = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for ( int index = 0;index < cEventSinks;index++ )
 				{
 					OlkCommandButtonEvents_SinkHelper	EventSink = (OlkCommandButtonEvents_SinkHelper) m_aEventSinkHelpers[ index];
@@ -510,7 +510,7 @@ namespace Microsoft.Office.Interop.Outlook
 		{
 			lock(this)
 			{
-				int cEventSinks = m_aEventSinkHelpers.Count;
+				int cEventSinks = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for ( int index = 0;index < cEventSinks;index++ )
 				{
 					OlkCommandButtonEvents_SinkHelper	EventSink = (OlkCommandButtonEvents_SinkHelper) m_aEventSinkHelpers[ index];
@@ -552,7 +552,7 @@ namespace Microsoft.Office.Interop.Outlook
 		{
 			lock(this)
 			{
-				int cEventSinks = m_aEventSinkHelpers.Count;
+				int cEventSinks = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for ( int index = 0;index < cEventSinks;index++ )
 				{
 					OlkCommandButtonEvents_SinkHelper	EventSink = (OlkCommandButtonEvents_SinkHelper) m_aEventSinkHelpers[ index];

@@ -70,7 +70,7 @@ namespace Microsoft.Office.Interop.Outlook
       {
         lock (this)
         {
-          int tmp_Size = m_aEventSinkHelpers.Count;
+          int tmp_Size = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
           for (int i = 0; i < tmp_Size; ++i)
           {
             OlkInfoBarEvents_SinkHelper tmp_SinkHelper = (OlkInfoBarEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -91,9 +91,9 @@ namespace Microsoft.Office.Interop.Outlook
               {
                 Marshal.ReleaseComObject(m_ConnectionPoint);
                 m_ConnectionPoint = null;
-                // With the list set to null, a remove that runs before any later add dereferences
-                // null at the Count read. A remove on a provider that never had an add fails the
-                // same way, because Init is the only place the list is created.
+                // With the list set to null, a remove that runs before any later add reads a size
+                // of 0 and changes nothing, as does a remove on a provider that never had an add,
+                // because Init is the only place the list is created.
                 m_aEventSinkHelpers = null;
               }
               // Only the first matching sink is removed. If the same handler was added twice, it
@@ -124,7 +124,7 @@ namespace Microsoft.Office.Interop.Outlook
       {
         lock (this)
         {
-          int tmp_Size = m_aEventSinkHelpers.Count;
+          int tmp_Size = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
           for (int i = 0; i < tmp_Size; ++i)
           {
             OlkInfoBarEvents_SinkHelper tmp_SinkHelper = (OlkInfoBarEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -164,7 +164,7 @@ namespace Microsoft.Office.Interop.Outlook
       {
         lock (this)
         {
-          int tmp_Size = m_aEventSinkHelpers.Count;
+          int tmp_Size = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
           for (int i = 0; i < tmp_Size; ++i)
           {
             OlkInfoBarEvents_SinkHelper tmp_SinkHelper = (OlkInfoBarEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -204,7 +204,7 @@ namespace Microsoft.Office.Interop.Outlook
       {
         lock (this)
         {
-          int tmp_Size = m_aEventSinkHelpers.Count;
+          int tmp_Size = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
           for (int i = 0; i < tmp_Size; ++i)
           {
             OlkInfoBarEvents_SinkHelper tmp_SinkHelper = (OlkInfoBarEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -244,7 +244,7 @@ namespace Microsoft.Office.Interop.Outlook
       {
         lock (this)
         {
-          int tmp_Size = m_aEventSinkHelpers.Count;
+          int tmp_Size = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
           for (int i = 0; i < tmp_Size; ++i)
           {
             OlkInfoBarEvents_SinkHelper tmp_SinkHelper = (OlkInfoBarEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -291,15 +291,18 @@ namespace Microsoft.Office.Interop.Outlook
     }
 
     /// <summary>
-    /// Dispose releases the connection point without calling Unadvise on the recorded sinks, and it
-    /// leaves the list in place. A later add sees a null connection point and calls Init, which
-    /// replaces the list.
+    /// Dispose calls Unadvise on the recorded sinks, releases the connection point and drops the
+    /// list. A later add sees a null connection point and calls Init, which makes a new list.
     /// </summary>
     public void Dispose()
     {
       if (m_ConnectionPoint != null)
       {
+        foreach (OlkInfoBarEvents_SinkHelper tmp_SinkHelper in m_aEventSinkHelpers)
+          m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
         Marshal.ReleaseComObject(m_ConnectionPoint);
+        m_ConnectionPoint = null;
+        m_aEventSinkHelpers = null;
         m_ConnectionPoint = null;
       }
       // The finalizer is suppressed because the release above has already run, so it doesn't run a
@@ -423,7 +426,7 @@ namespace Microsoft.Office.Interop.Outlook
       {
         lock (this)
         {
-          int tmp_Size = m_aEventSinkHelpers.Count;
+          int tmp_Size = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
           for (int i = 0; i < tmp_Size; ++i)
           {
             OutlookBarGroupsEvents_SinkHelper tmp_SinkHelper = (OutlookBarGroupsEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -463,7 +466,7 @@ namespace Microsoft.Office.Interop.Outlook
       {
         lock (this)
         {
-          int tmp_Size = m_aEventSinkHelpers.Count;
+          int tmp_Size = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
           for (int i = 0; i < tmp_Size; ++i)
           {
             OutlookBarGroupsEvents_SinkHelper tmp_SinkHelper = (OutlookBarGroupsEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -503,7 +506,7 @@ namespace Microsoft.Office.Interop.Outlook
       {
         lock (this)
         {
-          int tmp_Size = m_aEventSinkHelpers.Count;
+          int tmp_Size = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
           for (int i = 0; i < tmp_Size; ++i)
           {
             OutlookBarGroupsEvents_SinkHelper tmp_SinkHelper = (OutlookBarGroupsEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -547,8 +550,11 @@ namespace Microsoft.Office.Interop.Outlook
     {
       if (m_ConnectionPoint != null)
       {
+        foreach (OutlookBarGroupsEvents_SinkHelper tmp_SinkHelper in m_aEventSinkHelpers)
+          m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
         Marshal.ReleaseComObject(m_ConnectionPoint);
         m_ConnectionPoint = null;
+        m_aEventSinkHelpers = null;
       }
       GC.SuppressFinalize(this);
     }

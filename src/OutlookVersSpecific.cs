@@ -403,7 +403,7 @@ namespace Microsoft.Office.Interop.Outlook
             {
                 // Count is read before RemoveAt. A value of 1 therefore means the sink being
                 // removed was the only one left.
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     NavigationGroupsEvents_12_SinkHelper sinkHelper = (NavigationGroupsEvents_12_SinkHelper)m_aEventSinkHelpers[i];
@@ -451,7 +451,7 @@ namespace Microsoft.Office.Interop.Outlook
         {
             lock (this)
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     NavigationGroupsEvents_12_SinkHelper sinkHelper = (NavigationGroupsEvents_12_SinkHelper)m_aEventSinkHelpers[i];
@@ -493,7 +493,7 @@ namespace Microsoft.Office.Interop.Outlook
         {
             lock (this)
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     NavigationGroupsEvents_12_SinkHelper sinkHelper = (NavigationGroupsEvents_12_SinkHelper)m_aEventSinkHelpers[i];

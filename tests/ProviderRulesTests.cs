@@ -37,24 +37,9 @@ namespace Microsoft.Office.Interop.Outlook.Tests
             yield return new object[] { typeof(OlkTimeControlEvents_Event), typeof(OlkTimeControlEvents), "Click", -600, new object[0] };
             yield return new object[] { typeof(ItemEvents_Event), typeof(ItemEvents), "Read", 61441, new object[0] };
             yield return new object[] { typeof(ItemEvents_10_Event), typeof(ItemEvents_10), "Read", 61441, new object[0] };
-            foreach (object[] row in WithoutFullDispose())
-                yield return row;
-        }
-
-        // Their Dispose, in the first commit, releases the connection point without Unadvise
-        // (OutlookBarGroups, OlkInfoBar) or does nothing (OlkContactPhoto).
-        public static IEnumerable<object[]> WithoutFullDispose()
-        {
             yield return new object[] { typeof(OutlookBarGroupsEvents_Event), typeof(OutlookBarGroupsEvents), "GroupAdd", 61441, new object[] { null } };
             yield return new object[] { typeof(OlkInfoBarEvents_Event), typeof(OlkInfoBarEvents), "Click", -600, new object[0] };
             yield return new object[] { typeof(OlkContactPhotoEvents_Event), typeof(OlkContactPhotoEvents), "Click", -600, new object[0] };
-        }
-
-        public static IEnumerable<object[]> Disposing()
-        {
-            List<object[]> rows = new List<object[]>(Providers());
-            rows.RemoveAll(row => new List<object[]>(WithoutFullDispose()).Exists(other => other[0] == row[0]));
-            return rows;
         }
 
         /// <summary>Counts its calls; Hit's overloads fit the handlers used above.</summary>
@@ -123,7 +108,7 @@ namespace Microsoft.Office.Interop.Outlook.Tests
         }
 
         [Theory]
-        [MemberData(nameof(Disposing))]
+        [MemberData(nameof(Providers))]
         public void DisposeUnadvisesWhatIsLeftAndReleasesTheConnectionPoint(Type events, Type source, string name, int dispId, object[] args)
         {
             Host host = new Host(source);
@@ -138,9 +123,28 @@ namespace Microsoft.Office.Interop.Outlook.Tests
             Assert.False(host.IsReferenced(source));
             host.Raise(source, dispId, (object[])args.Clone());
             Assert.Equal(0, counter.Calls);
+            Call(events, provider, "remove", name, Handler(events, name, counter));
             Call(events, provider, "add", name, Handler(events, name, counter));
             Assert.Equal(1, host.SinkCount(source));
             ((IDisposable)provider).Dispose();
+        }
+
+        [Theory]
+        [MemberData(nameof(Providers))]
+        public void ARemoveBeforeAnyAddOrAfterTheLastRemoveChangesNothing(Type events, Type source, string name, int dispId, object[] args)
+        {
+            Host host = new Host(source);
+            object provider = typeof(Host).GetMethod("Events").MakeGenericMethod(events).Invoke(null, new object[] { host });
+            Counter counter = new Counter();
+
+            Call(events, provider, "remove", name, Handler(events, name, counter));
+            Call(events, provider, "add", name, Handler(events, name, counter));
+            Call(events, provider, "remove", name, Handler(events, name, counter));
+            Call(events, provider, "remove", name, Handler(events, name, counter));
+
+            Call(events, provider, "add", name, Handler(events, name, counter));
+            host.Raise(source, dispId, (object[])args.Clone());
+            Assert.Equal(1, counter.Calls);
         }
 
         [Theory]
