@@ -36,6 +36,9 @@ namespace HostStandIn
         };
         static readonly IntPtr VTable = MakeVTable();
         static readonly Dictionary<IntPtr, Point> Points = new Dictionary<IntPtr, Point>();
+        // Mono finalizes a wrapper of a native object in no set order with the object that holds
+        // it; the wrappers handed out stay reachable here, so a provider's destructor can Unadvise.
+        static readonly List<object> HandedOut = new List<object>();
 
         sealed class Point
         {
@@ -131,7 +134,10 @@ namespace HostStandIn
             Point point;
             if (!sourced.TryGetValue(riid, out point))
                 throw new COMException("The host does not source " + riid, CONNECT_E_NOCONNECTION);
-            return Marshal.GetObjectForIUnknown(point.Native);
+            object connectionPoint = Marshal.GetObjectForIUnknown(point.Native);
+            lock (Points)
+                HandedOut.Add(connectionPoint);
+            return connectionPoint;
         }
 
         static IntPtr MakeVTable()
